@@ -8,6 +8,27 @@ namespace FirstNumeric
 {
 	public partial class Form1 : System.Windows.Forms.Form
 	{
+		private System.ComponentModel.IContainer components = null;
+		private System.Windows.Forms.Label _Label1;
+		private System.Windows.Forms.Label _Label2;
+		private System.Windows.Forms.Label _Label3;
+		private System.Windows.Forms.Label _Label4;
+		private System.Windows.Forms.Label _Label5;
+		private System.Windows.Forms.Label _Label6;
+		private System.Windows.Forms.Button _Button1;
+		private System.Windows.Forms.Label _Label16;
+		private System.Windows.Forms.Label _Label7;
+		private System.Windows.Forms.Label _Label8;
+		private System.Windows.Forms.Label _lblEx;
+		private System.Windows.Forms.Label _Label15;
+		private System.Windows.Forms.Label _lblVal;
+		private System.Windows.Forms.Label _Label9;
+		private System.Windows.Forms.Label _Label10;
+		private System.Windows.Forms.Label _Label14;
+		private System.Windows.Forms.Label _Label11;
+		private System.Windows.Forms.Label _Label12;
+		private System.Windows.Forms.Label _Label13;
+
 		public static void Main()
 		{
 			Application.Run(new Form1());

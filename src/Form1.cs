@@ -538,30 +538,7 @@ namespace FirstNumeric
 			this.Label15 = new System.Windows.Forms.Label();
 			this.Label16 = new System.Windows.Forms.Label();
 			base.SuspendLayout();
-			System.Windows.Forms.Label _Label = this.Label1;
-			System.Windows.Forms.Control[] controlArray = new System.Windows.Forms.Control[]
-			{
-				this.Label16,
-				this.Label15,
-				this.Label14,
-				this.Label13,
-				this.lblVal,
-				this.lblEx,
-				this.Label12,
-				this.Label11,
-				this.Label10,
-				this.Label9,
-				this.Label8,
-				this.Label7,
-				this.Button1,
-				this.Label6,
-				this.Label5,
-				this.Label4,
-				this.Label3,
-				this.Label2,
-				this.Label1
-			};
-			_Label.Location = new System.Drawing.Point(27, 54);
+			this.Label1.Location = new System.Drawing.Point(27, 54);
 			this.Label1.Name = "Label1";
 			this.Label1.Size = new System.Drawing.Size(160, 32);
 			this.Label1.TabIndex = 0;
@@ -650,7 +627,28 @@ namespace FirstNumeric
 			this.Label16.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			this.AutoScaleBaseSize = new System.Drawing.Size(9, 22);
 			base.ClientSize = new System.Drawing.Size(480, 389);
-			this.Controls.AddRange(controlArray);
+			this.Controls.AddRange(new System.Windows.Forms.Control[]
+			{
+				this.Label16,
+				this.Label15,
+				this.Label14,
+				this.Label13,
+				this.lblVal,
+				this.lblEx,
+				this.Label12,
+				this.Label11,
+				this.Label10,
+				this.Label9,
+				this.Label8,
+				this.Label7,
+				this.Button1,
+				this.Label6,
+				this.Label5,
+				this.Label4,
+				this.Label3,
+				this.Label2,
+				this.Label1
+			});
 			this.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
 			this.Name = "Form1";
 			this.Text = "Numeric expressions";

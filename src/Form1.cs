@@ -537,7 +537,7 @@ namespace FirstNumeric
 			this.Label14 = new System.Windows.Forms.Label();
 			this.Label15 = new System.Windows.Forms.Label();
 			this.Label16 = new System.Windows.Forms.Label();
-			base.SuspendLayout();
+			this.SuspendLayout();
 			this.Label1.Location = new System.Drawing.Point(27, 54);
 			this.Label1.Name = "Label1";
 			this.Label1.Size = new System.Drawing.Size(160, 32);
@@ -626,7 +626,7 @@ namespace FirstNumeric
 			this.Label16.TabIndex = 22;
 			this.Label16.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			this.AutoScaleBaseSize = new System.Drawing.Size(9, 22);
-			base.ClientSize = new System.Drawing.Size(480, 389);
+			this.ClientSize = new System.Drawing.Size(480, 389);
 			this.Controls.AddRange(new System.Windows.Forms.Control[]
 			{
 				this.Label16,
@@ -649,10 +649,10 @@ namespace FirstNumeric
 				this.Label2,
 				this.Label1
 			});
-			this.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
+			this.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			this.Name = "Form1";
 			this.Text = "Numeric expressions";
-			base.ResumeLayout(false);
+			this.ResumeLayout(false);
 		}
 
 		/// <summary>
